@@ -69,13 +69,13 @@ namespace Wispi
 
         /// <summary>
         /// The timer starts before the new-game dialog. Ticks while the modal dialog is open find
-        /// no state set up yet, so WarteAufUser should be set by the dialog flow before play
-        /// begins.
+        /// no game set up yet, so the controller waits until the dialog flow starts play and
+        /// clears WarteAufUser.
         /// </summary>
         private void SpielApp_Shown(object sender, EventArgs e)
         {
             FormTimer.Tick += new EventHandler(TimerEventProcessor);
-            WarteAufUser = false;
+            WarteAufUser = true;
             // About 55 ms between controller steps.
             FormTimer.Interval = 55;
             FormTimer.Start();
@@ -187,10 +187,8 @@ namespace Wispi
         public void eventKonsumDialogWeiter(object sender, EventArgs e)
         {
             groupKonsum.Hide();
-            // The price is read after Einkaufen(), so the amount charged can differ from the one
-            // shown before.
-            FormSpieldaten.FormMarkt.Einkaufen();
             AktSpieler.Geld -= FormSpieldaten.FormMarkt.CalcEinkaufspreis() + FormSpieldaten.WiSoKonsum;
+            FormSpieldaten.FormMarkt.Einkaufen();
             if (Geldueberpruefung())
             {
                 FormSpieldaten.NaechsterSpieler();

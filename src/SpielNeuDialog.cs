@@ -132,10 +132,10 @@ namespace Wispi {
                 }
 			}
 
-            // The dialog is disposed before the main window is hidden, rebuilt and shown again.
+            // The dialog ends through its DialogResult before the main window is rebuilt and shown.
+            DialogResult = DialogResult.OK;
             Dispose();
 
-			form.Hide();
 			form.NeuAufbau();
             form.HideAllActions();
             form.Show();
