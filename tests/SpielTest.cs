@@ -98,11 +98,11 @@ namespace Wispi.Tests
             t.Start();
         }
 
+        protected string Meldungstext;
+
         /// <summary>
         /// Closes the next MessageBox; its caption is kept in Meldungstext.
         /// </summary>
-        protected string Meldungstext;
-
         protected void MessageBoxBeantworten()
         {
             Meldungstext = null;
@@ -176,15 +176,12 @@ namespace Wispi.Tests
         }
 
         /// <summary>
-        /// A human's action: Aktion is drawn, the radio button chosen, the number set and the
-        /// choice confirmed.
+        /// A human's action: Aktion is drawn, the radio button chosen and the choice confirmed.
         /// </summary>
-        protected void Aktion(string radio, string numeric = null, int anzahl = 0)
+        protected void Aktion(string radio)
         {
             Zug(5);
             ((RadioButton)Suche(app, radio)).Checked = true;
-            if (numeric != null)
-                ((NumericUpDown)Suche(app, numeric)).Value = anzahl;
             Klick("buttonAktionWaehlen");
         }
 
