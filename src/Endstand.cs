@@ -3,30 +3,20 @@ using System.Windows.Forms;
 
 namespace Wispi {
 	public class Endstand : Form {
-		private SpielApp form;
-		private System.ComponentModel.IContainer components;
 		private ListBox listEndstand;
 		private Button buttonNeuesSpiel;
 		private Button buttonSchliessen;
 
 		public Endstand(SpielApp Form) {
-			form = Form;
 			InitializeComponent();
 
 			// Spieler compares by Vermoegen, highest first.
-			ArrayList rangliste = new ArrayList(form.FormSpieldaten.FormSpieler);
+			ArrayList rangliste = new ArrayList(Form.FormSpieldaten.FormSpieler);
 			rangliste.Sort();
 			for (int i = 0; i < rangliste.Count; i++) {
 				Spieler sp = (Spieler)rangliste[i];
 				listEndstand.Items.Add((i + 1).ToString() + ". " + sp.Name + ": " + sp.Vermoegen.ToString() + ",- EUR");
 			}
-		}
-
-		protected override void Dispose(bool disposing) {
-			if (disposing && (components != null)) {
-				components.Dispose();
-			}
-			base.Dispose(disposing);
 		}
 
 		private void InitializeComponent() {

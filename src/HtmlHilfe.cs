@@ -2,18 +2,10 @@ using System.Windows.Forms;
 
 namespace Wispi {
 	public class HtmlHilfe : Form {
-		private System.ComponentModel.IContainer components;
 		public WebBrowser webDoc;
 
 		public HtmlHilfe() {
 			InitializeComponent();
-		}
-
-		protected override void Dispose(bool disposing) {
-			if (disposing && (components != null)) {
-				components.Dispose();
-			}
-			base.Dispose(disposing);
 		}
 
 		private void InitializeComponent() {
