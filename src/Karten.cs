@@ -27,20 +27,20 @@ namespace Wispi
             // a permutation of 1 to 10; later positions may need many tries.
             for (int posKarte = 1; posKarte <= (stapel - 1); posKarte++)
             {
-                bool wiederholem = false;
+                bool wiederholen = false;
                 do
                 {
-                    wiederholem = false;
+                    wiederholen = false;
                     karte[posKarte] = form.r.Next(0, stapel) + 1;
                     for (int i = 0; i <= posKarte - 1; i++)
                     {
                         if (karte[i] == karte[posKarte])
                         {
-                            wiederholem = true;
+                            wiederholen = true;
                             break;
                         }
                     }
-                } while (wiederholem);
+                } while (wiederholen);
             }
             zaehler = 0;
         }

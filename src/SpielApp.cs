@@ -103,7 +103,7 @@ namespace Wispi
         /// step starts while WarteAufUser is true, because some panel is then waiting for a button
         /// click.
         /// </summary>
-        public void TimerEventProcessor(Object Object, EventArgs EventArgs)
+        public void TimerEventProcessor(object sender, EventArgs e)
         {
             // Stop first so that a tick cannot arrive while Controller() is still running. Start
             // it again after the step in every case.
