@@ -321,7 +321,7 @@ namespace Wispi
             }
             else if (radioAktionWaehlenSparbriefeKaufen.Checked)
             {
-                if ((decimal)AktSpieler.Geld < numericAktionWaehlenSparbriefeKaufen.Value * 2500)
+                if (AktSpieler.Geld < numericAktionWaehlenSparbriefeKaufen.Value * 2500)
                 {
                     MessageBox.Show("Dein Geld reicht nicht aus !", "Eingabefehler");
                     return;
@@ -421,8 +421,8 @@ namespace Wispi
                     ((int)(numericAktionWaehlenProduktionAnzahl.Value * (FormSpieldaten.WiSoRohstoffpreis + FormSpieldaten.LohnGesamt))).ToString() +
                     ",- EUR ! Die Löhne werden an die Arbeiter (das sind",
                     "Teilnehmer ohne Maschinen) gezahlt. Jeder Arbeiter erhält " +
-                    ((int)((decimal)FormSpieldaten.Lohn * numericAktionWaehlenProduktionAnzahl.Value)).ToString() + ",- EUR, bei Diplom " +
-                    ((int)((decimal)FormSpieldaten.Lohn * 1.5M * numericAktionWaehlenProduktionAnzahl.Value)).ToString() + ",- EUR !");
+                    ((int)(FormSpieldaten.Lohn * numericAktionWaehlenProduktionAnzahl.Value)).ToString() + ",- EUR, bei Diplom " +
+                    ((int)(FormSpieldaten.Lohn * 1.5M * numericAktionWaehlenProduktionAnzahl.Value)).ToString() + ",- EUR !");
                 return;
             }
             else if (radioAktionWaehlenWarenverkauf.Checked)

@@ -161,12 +161,12 @@ namespace Wispi {
 						prefixAkt = "Computer ";
 						// 11 is the length of "radioMensch", so the rest is the row number, e.g.
 						// "radioMensch10" gives "10".
-						n = rb.Name.Substring(11).ToString();
+						n = rb.Name.Substring(11);
 					} else if (rb.Name.StartsWith("radioComputer")) {
 						prefix = "Computer ";
 						prefixAkt = "Spieler ";
 						// 13 is the length of "radioComputer", e.g. "radioComputer7" gives "7".
-						n = rb.Name.Substring(13).ToString();
+						n = rb.Name.Substring(13);
 					}
 					Control[] matches = Controls.Find("textSpieler" + n, false);
 					if (matches.Length > 0) {
